@@ -1,0 +1,11 @@
+using RevitPythonShell.RpsRuntime;
+
+public class UnloadFamilies : RpsExternalCommandScriptBase
+{
+    /// <summary>
+    /// Script path is absolute, so the command needs that exact file.
+    /// </summary>
+    public UnloadFamilies() 
+        : base(@"C:\Users\devuser\Google Диск\Code\revit_scripts\pyUnloadUploadFamilies\unload_families.py")
+    {}
+}
